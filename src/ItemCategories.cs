@@ -1,0 +1,15 @@
+//категории предмета для ItemStats
+public enum ItemClass
+{
+}
+
+public enum ItemType
+{
+}
+
+public enum ItemUsingType
+{
+	Consumable,
+	Key,
+	Reusable
+}
